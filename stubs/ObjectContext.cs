@@ -100,10 +100,7 @@ namespace System.Data.Objects
         {
             entity.SetName = setName;
             foreach (var other in entities)
-            {
                 Link(entity, other);
-                Link(other, entity);
-            }
             entities.Add(entity);
         }
 
