@@ -91,7 +91,10 @@ public class PubsTests
     {
         using (var context = new pubsEntities(ConnectionString))
         {
-            context.authors.Single(a => a.au_id == "102-30-4002").city = "Salem";
+            var author = context.authors.Single(a => a.au_id == "102-30-4002");
+            author.au_id = "102-30-4002";
+            Assert.Equal(0, context.SaveChanges());
+            author.city = "Salem";
             Assert.Equal(1, context.SaveChanges());
         }
         using (var context = new pubsEntities(ConnectionString))
@@ -154,5 +157,12 @@ public class PubsTests
         Assert.Equal((byte)1, row.au_ord);
         Assert.Same(author, row.authorsReference.Value);
         Assert.Same(title, row.titlesReference.Value);
+        using (var context = new pubsEntities(ConnectionString))
+        {
+            context.AddObject("titleauthor", row);
+            context.SaveChanges();
+            row.au_id = author.au_id;
+            Assert.Equal(0, context.SaveChanges());
+        }
     }
 }

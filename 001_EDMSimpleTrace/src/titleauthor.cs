@@ -51,9 +51,12 @@ namespace EDMSimpleTrace
             }
             set
             {
-                this.ReportPropertyChanging("au_id");
-                _au_id = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("au_id");
+                if (_au_id != value)
+                {
+                    this.ReportPropertyChanging("au_id");
+                    _au_id = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("au_id");
+                }
             }
         }
     
@@ -68,9 +71,12 @@ namespace EDMSimpleTrace
             }
             set
             {
-                this.ReportPropertyChanging("title_id");
-                _title_id = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("title_id");
+                if (_title_id != value)
+                {
+                    this.ReportPropertyChanging("title_id");
+                    _title_id = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("title_id");
+                }
             }
         }
     

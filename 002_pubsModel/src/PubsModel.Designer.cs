@@ -177,11 +177,14 @@ namespace pubsModel
             }
             set
             {
-                this.Onau_idChanging(value);
-                this.ReportPropertyChanging("au_id");
-                this._au_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("au_id");
-                this.Onau_idChanged();
+                if (this._au_id != value)
+                {
+                    this.Onau_idChanging(value);
+                    this.ReportPropertyChanging("au_id");
+                    this._au_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("au_id");
+                    this.Onau_idChanged();
+                }
             }
         }
         private global::System.String _au_id;
@@ -450,11 +453,14 @@ namespace pubsModel
             }
             set
             {
-                this.Onau_idChanging(value);
-                this.ReportPropertyChanging("au_id");
-                this._au_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("au_id");
-                this.Onau_idChanged();
+                if (this._au_id != value)
+                {
+                    this.Onau_idChanging(value);
+                    this.ReportPropertyChanging("au_id");
+                    this._au_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("au_id");
+                    this.Onau_idChanged();
+                }
             }
         }
         private global::System.String _au_id;
@@ -474,11 +480,14 @@ namespace pubsModel
             }
             set
             {
-                this.Ontitle_idChanging(value);
-                this.ReportPropertyChanging("title_id");
-                this._title_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("title_id");
-                this.Ontitle_idChanged();
+                if (this._title_id != value)
+                {
+                    this.Ontitle_idChanging(value);
+                    this.ReportPropertyChanging("title_id");
+                    this._title_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("title_id");
+                    this.Ontitle_idChanged();
+                }
             }
         }
         private global::System.String _title_id;
@@ -662,11 +671,14 @@ namespace pubsModel
             }
             set
             {
-                this.Ontitle_idChanging(value);
-                this.ReportPropertyChanging("title_id");
-                this._title_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("title_id");
-                this.Ontitle_idChanged();
+                if (this._title_id != value)
+                {
+                    this.Ontitle_idChanging(value);
+                    this.ReportPropertyChanging("title_id");
+                    this._title_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("title_id");
+                    this.Ontitle_idChanged();
+                }
             }
         }
         private global::System.String _title_id;
