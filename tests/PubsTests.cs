@@ -9,7 +9,7 @@ using Xunit;
 
 public class PubsTests
 {
-    // A new folder holding pubs.db, made from 002_pubsModel/pubs.sql.
+    // A new folder holding pubs.db, made from pubsModel/pubs.sql.
     private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
 
     public PubsTests()
