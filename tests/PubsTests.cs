@@ -146,7 +146,7 @@ public class PubsTests
     }
 
     [Fact]
-    public void PartOneTitleauthorLinksToAuthorAndTitle()
+    public void EDMSimpleTraceTitleauthorLinksToAuthorAndTitle()
     {
         var author = authors.Createauthors("105-60-7005", "Reyes", "Tomas", "305 555-0105", false);
         var title = titles.Createtitles("MC5005", "Salt and Smoke", "mod_cook", new DateTime(2009, 5, 5));
